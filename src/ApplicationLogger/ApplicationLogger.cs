@@ -1,0 +1,6 @@
+namespace ApplicationLogger
+{
+    public class ApplicationLogger
+    {
+    }
+}
