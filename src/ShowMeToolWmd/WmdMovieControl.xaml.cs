@@ -34,7 +34,7 @@ namespace ShowMeToolWmd
 
         private void rigthArrowWmdClicked(object sender, RoutedEventArgs e)
         {
-            
+            WmdMediaElement.Play();
         }
 
         /// <summary>
