@@ -40,7 +40,7 @@ namespace ShowMeToolSwf
         /// <summary>
         /// Throws if clicked before setMovieFile has stored a panel.
         /// </summary>
-        private void rigthArrowSwfClicked(object sender, RoutedEventArgs e)
+        private void rightArrowSwfClicked(object sender, RoutedEventArgs e)
         {
             // Each click navigates again, restarting the movie.
             movieBrowserPanel.Navigate(movieFilePath);          

@@ -32,7 +32,7 @@ namespace ShowMeToolWmd
             m_windowsFormsHostText.Child = m_text;
         }
 
-        private void rigthArrowWmdClicked(object sender, RoutedEventArgs e)
+        private void rightArrowWmdClicked(object sender, RoutedEventArgs e)
         {
             WmdMediaElement.Play();
         }
