@@ -65,10 +65,7 @@ namespace ShowMeTool
         public void ShowWin()
         {
             // Both panels start at 300 by 100; the hosting XAML sizes them afterwards.
-            System.Drawing.Size browserSize = new System.Drawing.Size(
-                Convert.ToInt32(300),
-                Convert.ToInt32(100)
-            );
+            System.Drawing.Size browserSize = new System.Drawing.Size(300, 100);
 
             //html browser instantiation.
             if (textFilePath != null)
