@@ -98,9 +98,9 @@ namespace ShowMeTool
             else
             {
                 // Without a video the text panel alone fills the grid.
-                WindowsFormsHost m_windowsFormsHost = new WindowsFormsHost();
-                m_windowsFormsHost.Child = m_webBrowserPanel;
-                MainGrid.Children.Add(m_windowsFormsHost);
+                WindowsFormsHost windowsFormsHost = new WindowsFormsHost();
+                windowsFormsHost.Child = m_webBrowserPanel;
+                MainGrid.Children.Add(windowsFormsHost);
             }
 
             this.Title = windowTitle;

@@ -31,10 +31,10 @@ namespace ShowMeToolSwf
             this.movieBrowserPanel = movieBrowserPanel;
         }
 
-        public void setTextFileBrowser(WebBrowserTool.WebBrowserPanel m_text)
+        public void setTextFileBrowser(WebBrowserTool.WebBrowserPanel textBrowserPanel)
         {
 
-            m_windowsFormsHostText.Child = m_text;
+            m_windowsFormsHostText.Child = textBrowserPanel;
         }
 
         /// <summary>

@@ -26,10 +26,10 @@ namespace ShowMeToolWmd
             WmdMediaElement.Source = new Uri(path);
         }
 
-        public void setTextFileBrowser(WebBrowserTool.WebBrowserPanel m_text)
+        public void setTextFileBrowser(WebBrowserTool.WebBrowserPanel textBrowserPanel)
         {
 
-            m_windowsFormsHostText.Child = m_text;
+            m_windowsFormsHostText.Child = textBrowserPanel;
         }
 
         private void rightArrowWmdClicked(object sender, RoutedEventArgs e)
